@@ -1,5 +1,5 @@
 #!/bin/bash
-# Builds GM2.InstallSkins, runs it as a user would in a fresh folder and checks what it installed.
+# Builds GM2.InstallSkins, runs it and checks what it installed.
 root=$(cd "$(dirname "$0")" && pwd)
 t=$(mktemp -d)
 trap 'rm -rf "$t"' EXIT
@@ -23,5 +23,8 @@ check "$t/all" Dark/icons/x.png icon
 check "$t/all" Light/skin.json light
 (cd "$t/one" && dotnet "$t/bin/GM2.InstallSkins.dll" "$t/elsewhere/Blue")
 check "$t/one" Blue/skin.json blue
+echo blue2 >"$t/elsewhere/Blue/skin.json"
+(cd "$t/one" && dotnet "$t/bin/GM2.InstallSkins.dll" "$t/elsewhere/Blue/")
+check "$t/one" Blue/skin.json blue2
 echo "$pass passed, $fail failed"
 [ "$fail" -eq 0 ]

@@ -1,5 +1,4 @@
 // Stand-in for Microsoft.VisualBasic.Devices.Computer, which .NET ships only in its Windows desktop runtime.
-// It holds only what Program.cs calls and hands the copy on to Microsoft.VisualBasic.FileIO.FileSystem.
 namespace Microsoft.VisualBasic.Devices
 {
     public class Computer
@@ -8,9 +7,9 @@ namespace Microsoft.VisualBasic.Devices
 
         public class FileSystemProxy
         {
-            public void CopyDirectory(string sourceDirectoryName, string destinationDirectoryName)
+            public void CopyDirectory(string sourceDirectoryName, string destinationDirectoryName, bool overwrite)
             {
-                FileIO.FileSystem.CopyDirectory(sourceDirectoryName, destinationDirectoryName);
+                FileIO.FileSystem.CopyDirectory(sourceDirectoryName, destinationDirectoryName, overwrite);
             }
         }
     }

@@ -22,8 +22,8 @@ namespace GM2.InstallSkins
 
             foreach (var folder in skinFolders)
             {
-                var name = Path.GetFileName(folder);
-                computer.FileSystem.CopyDirectory(folder, Path.Combine(SkinDestination, name));
+                var name = Path.GetFileName(Path.TrimEndingDirectorySeparator(folder));
+                computer.FileSystem.CopyDirectory(folder, Path.Combine(SkinDestination, name), true);
             }
         }
 
